@@ -4,9 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.SQLite;
-using PrilaLio.myClassFun.myReadWriteFun;
-using PrilaLio.myClassFun.myOther;
-using PrilaLio.myClassFun.myWrite;
+using static PrilaLio.myClassFun.myOther;
 using System.Media;
 
 namespace PrilaLio {

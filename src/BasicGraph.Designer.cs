@@ -1,0 +1,10 @@
+namespace PrilaLio
+{
+    partial class BasicGraph
+    {
+        private void InitializeComponent()
+        {
+            this.Text = "BasicGraph";
+        }
+    }
+}

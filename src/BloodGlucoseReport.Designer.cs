@@ -1,0 +1,10 @@
+namespace PrilaLio
+{
+    partial class BloodGlucoseReport
+    {
+        private void InitializeComponent()
+        {
+            this.Text = "BloodGlucoseReport";
+        }
+    }
+}

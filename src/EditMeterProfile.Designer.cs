@@ -1,0 +1,10 @@
+namespace PrilaLio
+{
+    partial class EditMeterProfile
+    {
+        private void InitializeComponent()
+        {
+            this.Text = "EditMeterProfile";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace PrilaLio
+{
+    partial class EditProfile
+    {
+        private void InitializeComponent()
+        {
+            this.Text = "EditProfile";
+        }
+    }
+}

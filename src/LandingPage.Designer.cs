@@ -1,0 +1,10 @@
+namespace PrilaLio
+{
+    partial class LandingPage
+    {
+        private void InitializeComponent()
+        {
+            this.Text = "Sign in";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace PrilaLio
+{
+    partial class LineGraph
+    {
+        private void InitializeComponent()
+        {
+            this.Text = "LineGraph";
+        }
+    }
+}

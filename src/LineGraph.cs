@@ -1,0 +1,18 @@
+using System;
+using System.Windows.Forms;
+
+namespace PrilaLio
+{
+    public partial class LineGraph : Form
+    {
+        public LineGraph()
+        {
+            InitializeComponent();
+        }
+
+        public void setUserInfo(int userId, string fN, string lN, string zp, DateTime db, string mName, string mUnit, string metType) { }
+        public void setUserInfo(int userId, string fN, string lN, string zp, DateTime db, string profileQuery, string mName, string mUnit, string metType) { }
+        public void setFlag(string flag) { }
+        public void setPorts(string[] bPorts) { }
+    }
+}

@@ -1,0 +1,10 @@
+namespace PrilaLio
+{
+    partial class LogBook
+    {
+        private void InitializeComponent()
+        {
+            this.Text = "LogBook";
+        }
+    }
+}
