@@ -99,9 +99,9 @@ namespace PrilaLio
             string night = timeStringTransform(nightList.Text);
             // The hour part is read up to the first ':', so night must be a parsed "HH:mm:ss"
             // string. An empty string from timeStringTransform makes IndexOf return -1 and
-            // Substring throw. An hour of "12" is stored as "23:59:00", which checkUserSchedule
-            // and drawClock read back as "00:00:00".
-            if (night.Substring(0, night.IndexOf(':')).Equals("12"))
+            // Substring throw. Midnight (12:00 AM, hour "00") is stored as "23:59:00", which
+            // checkUserSchedule and drawClock read back as "00:00:00".
+            if (night.Substring(0, night.IndexOf(':')).Equals("00"))
                 night = "23:59:00";
             //this means this is the first time setting the schedule
             if (unique)

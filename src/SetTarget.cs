@@ -143,8 +143,8 @@ namespace PrilaLio {
         /// <summary>
         /// Returns true when the user has no User_BG_Target row yet (so the caller inserts) and
         /// false when one exists (so the caller updates). With load 0 it also fills the fourteen
-        /// controls from the stored row. A nonzero load skips that fill, but when no row exists the
-        /// defaults below are still applied.
+        /// controls from the stored row, or with the defaults below when no row exists. A nonzero
+        /// load leaves the controls as the user set them.
         /// </summary>
         private bool checkUserTarget(int load) {
             bool frst = true;
@@ -239,7 +239,7 @@ namespace PrilaLio {
                         }
                     }
                 }
-            } else {
+            } else if (load == 0) {
                 // No saved row, so standard targets are shown in the meter's unit. A unit other
                 // than mg/dL or mmol/L leaves the designer defaults in place.
                 if (userUnit.Equals("mg/dL")) {
