@@ -346,19 +346,19 @@ namespace PrilaLio
             glucLowByte = Int32.Parse(data[8].Substring(1, data[8].Length - 2));
 
             // data[8] holds the fifth meter byte and is used as the high part: 1 adds 256 and 2
-            // adds 512 to the sixth byte held in glucReadings.
+            // adds 512 to the sixth byte held in glucReadings. glucLowByte keeps the meter's byte,
+            // so that the Hi test below and the insert branches see 1 or 2, not 256 or 512.
             if (glucLowByte == 1)
             {
-                glucLowByte = 256;
-                glucReadings += glucLowByte;
+                glucReadings += 256;
             }
             if (glucLowByte == 2)
             {
-                glucLowByte = 512;
-                glucReadings += glucLowByte;
+                glucReadings += 512;
             }
             // Hi and Lo readings are stored with a reading of 0. read carries the label written
-            // into the slot column.
+            // into the slot column. Hi is a fifth byte of 3 or more, or 255 with a sixth byte of
+            // 255: a reading above the meter's range.
             if ((glucLowByte == 255 && glucReadings == 255) || (glucLowByte >= 3))
             {
                 glucReadings = 0;

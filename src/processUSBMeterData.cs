@@ -241,21 +241,21 @@ namespace PrilaLio
                         {
                             if (dataPerRcrd[6].Contains("Lo") || dataPerRcrd[6].Contains("Hi"))
                             {
-                                //Recording the mg/dL value as its entered as mmol/L
+                                //Recording the Lo or Hi marker in both units, as for a mg/dL meter
                                 myClassFun.myOther.sqliteIndfo.Clear();
                                 myClassFun.myOther.sqliteIndfo["userId"] = uid;
                                 myClassFun.myOther.sqliteIndfo["MeterName"] = meterName;
                                 myClassFun.myOther.sqliteIndfo["Date"] = timedRcrd[0];
-                                myClassFun.myOther.sqliteIndfo[timedRcrd[1]] = glucoseRcrd2Mmol + " mg/dL ";
+                                myClassFun.myOther.sqliteIndfo[timedRcrd[1]] = dataPerRcrd[6].ToString() + " mg/dL ";
                                 myClassFun.myOther.sqliteIndfo["Reading"] = glucoseRcrd2Mmol;
                                 myClassFun.myOther.sqliteIndfo["Unit"] = dataPerRcrd[7];
 
-                                //Recording the mmol/L value as it is
+                                //Recording the Lo or Hi marker as it is
                                 myClassFun.myOther.sqliteIndfo_mmolQuery.Clear();
                                 myClassFun.myOther.sqliteIndfo_mmolQuery["userId"] = uid;
                                 myClassFun.myOther.sqliteIndfo_mmolQuery["MeterName"] = meterName;
                                 myClassFun.myOther.sqliteIndfo_mmolQuery["Date"] = timedRcrd[0];
-                                myClassFun.myOther.sqliteIndfo_mmolQuery[timedRcrd[1]] = strGlucoseRcrd2Mmol + " " + dataPerRcrd[7];
+                                myClassFun.myOther.sqliteIndfo_mmolQuery[timedRcrd[1]] = dataPerRcrd[6].ToString() + " " + dataPerRcrd[7];
                                 myClassFun.myOther.sqliteIndfo_mmolQuery["Reading"] = strGlucoseRcrd2Mmol;
                                 myClassFun.myOther.sqliteIndfo_mmolQuery["Unit"] = dataPerRcrd[7];
                             }

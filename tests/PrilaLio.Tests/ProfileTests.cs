@@ -31,7 +31,9 @@ namespace PrilaLio.Tests
             Field<ComboBox>(meter, "meterTypeList").Text = "Serial";
             Field<ComboBox>(meter, "bgUnitList").Text = unit;
             Click(meter, "saveMeterBtn");
-            return Open<HomePage>();
+            HomePage home = Open<HomePage>();
+            ClearMessages();
+            return home;
         }
 
         internal static int UserId(string userName)

@@ -36,6 +36,11 @@ namespace PrilaLio.Tests
             get { lock (messages) return messages.ToList(); }
         }
 
+        protected static void ClearMessages()
+        {
+            lock (messages) messages.Clear();
+        }
+
         protected static void AnswerWith(DialogResult result)
         {
             answer = result;
