@@ -1,18 +1,13 @@
-using System;
-using System.Windows.Forms;
-
 namespace PrilaLio
 {
-    public partial class BloodGlucoseReport : Form
+    /// <summary>
+    /// The blood glucose report in mg/dL: the mmol/L report's screen reading User_Glucose_Readings.
+    /// </summary>
+    public class BloodGlucoseReport : BloodGlucoseReports
     {
         public BloodGlucoseReport()
         {
-            InitializeComponent();
+            readingsTable = "User_Glucose_Readings";
         }
-
-        public void setUserInfo(int userId, string fN, string lN, string zp, DateTime db, string mName, string mUnit, string metType) { }
-        public void setUserInfo(int userId, string fN, string lN, string zp, DateTime db, string profileQuery, string mName, string mUnit, string metType) { }
-        public void setFlag(string flag) { }
-        public void setPorts(string[] bPorts) { }
     }
 }

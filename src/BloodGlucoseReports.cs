@@ -21,6 +21,10 @@ namespace PrilaLio
         DateTime fromDate;
         DateTime toDate;
         string[] beforePorts;
+        /// <summary>
+        /// The readings table of the report's unit; every report query reads it.
+        /// </summary>
+        protected string readingsTable = "User_Glucose_Readings_MMOL";
 
         SqlConnection con = new SqlConnection(conStr);
         /// <summary>
@@ -99,7 +103,7 @@ namespace PrilaLio
             goBtn.Enabled = false;
             timeSegment.Enabled = false;
 
-            customQuery = "Select u.MeterName, u.Date, u.BefBreakRead, u.AfterBreakRead, u.BefLunRead, u.AfterLunRead, u.BefDinnerRead, u.AfterDinnerRead, u.Night, p.FirstName, p.LastName, p.DateOfBirth, p.BgTests, p.TypeOfDiabetes FROM User_Glucose_Readings_MMOL u, Profile_Info p WHERE u.userId=p.UserId and p.UserId=@uid and MeterName = @meter order by u.Date"; 
+            customQuery = "Select u.MeterName, u.Date, u.BefBreakRead, u.AfterBreakRead, u.BefLunRead, u.AfterLunRead, u.BefDinnerRead, u.AfterDinnerRead, u.Night, p.FirstName, p.LastName, p.DateOfBirth, p.BgTests, p.TypeOfDiabetes FROM " + readingsTable + " u, Profile_Info p WHERE u.userId=p.UserId and p.UserId=@uid and MeterName = @meter order by u.Date"; 
             try
             {
                 using (System.Data.SQLite.SQLiteConnection sqlCon = new System.Data.SQLite.SQLiteConnection("data source=" + PrilaLio.myClassFun.myOther.my_DB.db_String + ";"))
@@ -114,6 +118,9 @@ namespace PrilaLio
                         // Failures on this first load are swallowed, so the report stays as it was
                         // with no message, unlike in populateReport.
                         System.Data.SQLite.SQLiteDataAdapter adp = new System.Data.SQLite.SQLiteDataAdapter(selectData);
+                        // Load's table adapter filled the table with every user's readings, so it
+                        // is cleared first and shows only this user's, each once.
+                        this.glucDataMmolSqlite.UserData.Clear();
                         adp.Fill(this.glucDataMmolSqlite.UserData);
                         bloodGlucReportMmol.RefreshReport();
                     }
@@ -265,7 +272,7 @@ namespace PrilaLio
             // Exactly one of the four branches below runs.
             if (isTime && !isSegment)
             {
-                custTime = "Select u.MeterName, u.Date, u.BefBreakRead, u.AfterBreakRead, u.BefLunRead, u.AfterLunRead, u.BefDinnerRead, u.AfterDinnerRead, u.Night, p.FirstName, p.LastName, p.DateOfBirth, p.BgTests, p.TypeOfDiabetes FROM User_Glucose_Readings_MMOL u, Profile_Info p WHERE u.userId=p.UserId and p.UserId=@uid" +
+                custTime = "Select u.MeterName, u.Date, u.BefBreakRead, u.AfterBreakRead, u.BefLunRead, u.AfterLunRead, u.BefDinnerRead, u.AfterDinnerRead, u.Night, p.FirstName, p.LastName, p.DateOfBirth, p.BgTests, p.TypeOfDiabetes FROM " + readingsTable + " u, Profile_Info p WHERE u.userId=p.UserId and p.UserId=@uid" +
                     " and  strftime('%Y-%m-%d', Date) between '" + frDate[0] + "' and '" + tDate[0] + "'and MeterName = @meter order by u.Date";
                 
                 populateReport(custTime);                                                                                                                        
@@ -273,7 +280,7 @@ namespace PrilaLio
 
             if (isTime && isSegment)
             {
-                custTime = "Select u.MeterName, u.Date, u.BefBreakRead, u.AfterBreakRead, u.BefLunRead, u.AfterLunRead, u.BefDinnerRead, u.AfterDinnerRead, u.Night, p.FirstName, p.LastName, p.DateOfBirth, p.BgTests, p.TypeOfDiabetes FROM User_Glucose_Readings_MMOL u, Profile_Info p WHERE u.userId=p.UserId and p.UserId=@uid" +
+                custTime = "Select u.MeterName, u.Date, u.BefBreakRead, u.AfterBreakRead, u.BefLunRead, u.AfterLunRead, u.BefDinnerRead, u.AfterDinnerRead, u.Night, p.FirstName, p.LastName, p.DateOfBirth, p.BgTests, p.TypeOfDiabetes FROM " + readingsTable + " u, Profile_Info p WHERE u.userId=p.UserId and p.UserId=@uid" +
                     " and  strftime('%Y-%m-%d', Date) between '" + frDate[0] + "' and '" + tDate[0] + "'and MeterName = @meter and " + custSegment + " order by u.Date";
 
                 populateReport(custTime);
@@ -281,18 +288,17 @@ namespace PrilaLio
 
             if (!isTime && isSegment)
             {
-                custTime = "Select u.MeterName, u.Date, u.BefBreakRead, u.AfterBreakRead, u.BefLunRead, u.AfterLunRead, u.BefDinnerRead, u.AfterDinnerRead, u.Night, p.FirstName, p.LastName, p.DateOfBirth, p.BgTests, p.TypeOfDiabetes FROM User_Glucose_Readings_MMOL u, Profile_Info p WHERE u.userId=p.UserId and p.UserId=@uid" +
+                custTime = "Select u.MeterName, u.Date, u.BefBreakRead, u.AfterBreakRead, u.BefLunRead, u.AfterLunRead, u.BefDinnerRead, u.AfterDinnerRead, u.Night, p.FirstName, p.LastName, p.DateOfBirth, p.BgTests, p.TypeOfDiabetes FROM " + readingsTable + " u, Profile_Info p WHERE u.userId=p.UserId and p.UserId=@uid" +
                     " and MeterName = @meter and " + custSegment + " order by u.Date";
 
                 populateReport(custTime);
             }
 
             // Reached when the period is "All" or no date mode is chosen, and the segment is
-            // unchecked or "All". This branch reads User_Glucose_Readings rather than the _MMOL
-            // table.
+            // unchecked or "All".
             if (!isTime && !isSegment)
             {
-                custTime = "Select u.MeterName, u.Date, u.BefBreakRead, u.AfterBreakRead, u.BefLunRead, u.AfterLunRead, u.BefDinnerRead, u.AfterDinnerRead, u.Night, p.FirstName, p.LastName, p.DateOfBirth, p.BgTests, p.TypeOfDiabetes FROM User_Glucose_Readings u, Profile_Info p WHERE u.userId=p.UserId and p.UserId=@uid" +
+                custTime = "Select u.MeterName, u.Date, u.BefBreakRead, u.AfterBreakRead, u.BefLunRead, u.AfterLunRead, u.BefDinnerRead, u.AfterDinnerRead, u.Night, p.FirstName, p.LastName, p.DateOfBirth, p.BgTests, p.TypeOfDiabetes FROM " + readingsTable + " u, Profile_Info p WHERE u.userId=p.UserId and p.UserId=@uid" +
                     " and MeterName = @meter order by u.Date";
                 
                 populateReport(custTime);
