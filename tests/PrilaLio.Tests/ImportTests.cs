@@ -189,7 +189,7 @@ namespace PrilaLio.Tests
             Assert.Equal("0", Rows("select count(*) from User_Meter_Data where userId = 7003"));
         }
 
-        public new void Dispose()
+        public override void Dispose()
         {
             if (meter != null && !meter.HasExited)
                 meter.Kill();

@@ -133,7 +133,7 @@ namespace PrilaLio.Tests
                 throw new Xunit.Sdk.XunitException(message);
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
                 form.Close();
