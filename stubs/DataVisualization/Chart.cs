@@ -155,15 +155,18 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (all.Count == 0)
                 return;
             double minX = all.Min(p => p.XValue), maxX = all.Max(p => p.XValue);
-            double maxY = Math.Max(1, all.Max(p => p.YValues[0]));
+            double maxY = Math.Max(1, all.Max(p => p.YValues[0])) * 1.1;
             bool columns = Series.Any(s => s.ChartType == SeriesChartType.Column);
-            if (columns)
+            double margin = columns ? 0.5 : Math.Max((maxX - minX) * 0.05, 0.5);
+            minX -= margin;
+            maxX += margin;
+            if (!columns && all.Min(p => p.XValue) > 1000)
             {
-                minX -= 0.5;
-                maxX += 0.5;
+                // Dates: the first and last day under the axis.
+                g.DrawString(DateTime.FromOADate(all.Min(p => p.XValue)).ToShortDateString(), Font, Brushes.Black, plot.Left, plot.Bottom + 2);
+                string last = DateTime.FromOADate(all.Max(p => p.XValue)).ToShortDateString();
+                g.DrawString(last, Font, Brushes.Black, plot.Right - g.MeasureString(last, Font).Width, plot.Bottom + 2);
             }
-            if (maxX <= minX)
-                maxX = minX + 1;
             Func<double, float> px = x => (float)(plot.Left + (x - minX) / (maxX - minX) * plot.Width);
             Func<double, float> py = y => (float)(plot.Bottom - y / maxY * plot.Height);
             g.DrawString(maxY.ToString("0.#"), Font, Brushes.Black, plot.Left - 38, plot.Top);
