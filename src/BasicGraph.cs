@@ -51,11 +51,12 @@ namespace PrilaLio
             if (readings == null)
                 return;
             Series averages = new Series("Average " + userUnit) { ChartType = SeriesChartType.Column, ChartArea = "ChartArea1", Legend = "Legend1" };
-            for (int p = 0; p < LineGraph.periods.GetLength(0); p++)
+            string[,] periods = LogBook.periods;
+            for (int p = 0; p < periods.GetLength(0); p++)
             {
-                var inPeriod = readings.Rows.Cast<DataRow>().Where(r => r[LineGraph.periods[p, 0]] != DBNull.Value).ToList();
+                var inPeriod = readings.Rows.Cast<DataRow>().Where(r => r[periods[p, 0]] != DBNull.Value).ToList();
                 if (inPeriod.Count > 0)
-                    averages.Points.AddXY(LineGraph.periods[p, 1], Math.Round(inPeriod.Average(r => Convert.ToDouble(r["Reading"])), 1));
+                    averages.Points.AddXY(periods[p, 1], Math.Round(inPeriod.Average(r => Convert.ToDouble(r["Reading"])), 1));
             }
             trendChart.Series.Add(averages);
         }

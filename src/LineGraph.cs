@@ -17,14 +17,6 @@ namespace PrilaLio
         private int uid;
         private string[] beforePorts;
 
-        /// <summary>
-        /// The slot columns of the readings tables and the periods they stand for.
-        /// </summary>
-        internal static readonly string[,] periods = {
-            { "BefBreakRead", "Before Breakfast" }, { "AfterBreakRead", "After Breakfast" },
-            { "BefLunRead", "Before Lunch" }, { "AfterLunRead", "After Lunch" },
-            { "BefDinnerRead", "Before Dinner" }, { "AfterDinnerRead", "After Dinner" }, { "Night", "Night" } };
-
         public LineGraph()
         {
             InitializeComponent();
@@ -75,6 +67,7 @@ namespace PrilaLio
             DataTable readings = meterReadings(uid, selMeter, userUnit);
             if (readings == null)
                 return;
+            string[,] periods = LogBook.periods;
             for (int p = 0; p < periods.GetLength(0); p++)
             {
                 Series line = new Series(periods[p, 1]) { ChartType = SeriesChartType.Line, ChartArea = "ChartArea1", Legend = "Legend1" };

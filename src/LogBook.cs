@@ -19,9 +19,9 @@ namespace PrilaLio
 
         /// <summary>
         /// Each period's slot column in the readings tables, its name, and its target columns in
-        /// User_BG_Target.
+        /// User_BG_Target; the graphs draw the same periods.
         /// </summary>
-        private static readonly string[,] periods = {
+        internal static readonly string[,] periods = {
             { "BefBreakRead", "Before Breakfast", "MinBeforeBreakfast", "MaxBeforeBreakfast" },
             { "AfterBreakRead", "After Breakfast", "MinAfterBreakfast", "MaxAfterBreakfast" },
             { "BefLunRead", "Before Lunch", "MinBeforeLunch", "MaxBeforeLunch" },

@@ -34,11 +34,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public string Label { get; set; } = "";
         public string LegendText { get; set; } = "";
 
-        public DataPoint()
-        {
-            YValues = new double[1];
-        }
-
         public DataPoint(double xValue, double yValue)
         {
             XValue = xValue;
