@@ -179,18 +179,18 @@ namespace PrilaLio
                 // which depends on the column order of User_Schedule under "Select *".
                 splitedItem = splited[0].Split(new Char[] { '#' });
 
-                befBreakList.Text = Convert.ToDateTime(splitedItem[2].ToString()).ToString("hh:mm tt");
-                aftBreakList.Text = Convert.ToDateTime(splitedItem[3].ToString()).ToString("hh:mm tt");
-                befLunchList.Text = Convert.ToDateTime(splitedItem[4].ToString()).ToString("hh:mm tt");
-                aftLunchList.Text = Convert.ToDateTime(splitedItem[5].ToString()).ToString("hh:mm tt");
-                befDinnerList.Text = Convert.ToDateTime(splitedItem[6].ToString()).ToString("hh:mm tt");
-                aftDinnerList.Text = Convert.ToDateTime(splitedItem[7].ToString()).ToString("hh:mm tt");
+                befBreakList.SelectedItem = Convert.ToDateTime(splitedItem[2].ToString()).ToString("h:mm tt");
+                aftBreakList.SelectedItem = Convert.ToDateTime(splitedItem[3].ToString()).ToString("h:mm tt");
+                befLunchList.SelectedItem = Convert.ToDateTime(splitedItem[4].ToString()).ToString("h:mm tt");
+                aftLunchList.SelectedItem = Convert.ToDateTime(splitedItem[5].ToString()).ToString("h:mm tt");
+                befDinnerList.SelectedItem = Convert.ToDateTime(splitedItem[6].ToString()).ToString("h:mm tt");
+                aftDinnerList.SelectedItem = Convert.ToDateTime(splitedItem[7].ToString()).ToString("h:mm tt");
                 // The sentinel "23:59:00" is mapped to midnight before formatting, so the night
                 // control shows "12:00 AM".
                 night = splitedItem[8].ToString();
                 if (night.Equals("23:59:00"))
                     night = "00:00:00";
-                nightList.Text = Convert.ToDateTime(night).ToString("hh:mm tt");
+                nightList.SelectedItem = Convert.ToDateTime(night).ToString("h:mm tt");
 
 
                 //build schedule clock

@@ -180,6 +180,9 @@ namespace PrilaLio {
                         maxAftDinnerList.Value = Convert.ToDecimal(item[13]);
                         minNightList.Value = Convert.ToDecimal(item[14]);
                         maxNightList.Value = Convert.ToDecimal(item[15]);
+                        if (userUnit.Equals("mmol/L"))
+                            foreach (NumericUpDown list in Controls.OfType<NumericUpDown>())
+                                list.DecimalPlaces = 1;
                     } else {
                         if (userUnit.Equals("mg/dL")) {
 

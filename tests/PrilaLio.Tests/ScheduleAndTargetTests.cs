@@ -32,16 +32,17 @@ namespace PrilaLio.Tests
             Assert.Equal("06:00:00#09:00:00#11:00:00#14:00:00#17:00:00#20:00:00#23:00:00",
                 TestDatabase.Db.selectSQL_Code("select BeforeBreakfast, AfterBreakfast, BeforeLunch, AfterLunch, BeforeDinner, AfterDinner, Night from User_Schedule where userId = " + uid).ToString().TrimEnd('\n'));
 
+            // A reopened schedule moves on from its saved time.
             schedule = OpenSchedule(Open<HomePage>());
-            Assert.Equal("06:00 AM", Field<DomainUpDown>(schedule, "befBreakList").Text);
             Assert.Equal(new double[] { 3, 2, 3, 3, 3, 3, 7 }, Clock(schedule));
+            Field<DomainUpDown>(schedule, "befBreakList").UpButton();
             Field<DomainUpDown>(schedule, "nightList").SelectedIndex = 0;
             Click(schedule, "saveSchedule");
 
-            Assert.Equal("1#23:59:00", TestDatabase.Db.selectSQL_Code("select count(*), Night from User_Schedule where userId = " + uid).ToString().TrimEnd('\n'));
+            Assert.Equal("1#07:00:00#23:59:00", TestDatabase.Db.selectSQL_Code("select count(*), BeforeBreakfast, Night from User_Schedule where userId = " + uid).ToString().TrimEnd('\n'));
             schedule = OpenSchedule(Open<HomePage>());
             Assert.Equal("12:00 AM", Field<DomainUpDown>(schedule, "nightList").Text);
-            Assert.Equal(new double[] { 3, 2, 3, 3, 3, 4, 6 }, Clock(schedule));
+            Assert.Equal(new double[] { 2, 2, 3, 3, 3, 4, 7 }, Clock(schedule));
         }
 
         [Fact]
@@ -72,6 +73,11 @@ namespace PrilaLio.Tests
             target = Open<SetTarget>();
             Assert.Equal(3.9m, Field<NumericUpDown>(target, "minBefBreakList").Value);
             Assert.Equal(7.0m, Field<NumericUpDown>(target, "maxNightList").Value);
+
+            // Targets saved in mmol/L are shown again with their decimal place.
+            Click(target, "saveBGTarget");
+            Click(Open<HomePage>(), "setTargetBtn");
+            Assert.Equal("3.9", Field<NumericUpDown>(Open<SetTarget>(), "minBefBreakList").Text);
         }
     }
 }
