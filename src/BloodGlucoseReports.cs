@@ -115,8 +115,7 @@ namespace PrilaLio
                         selectData.Parameters.AddWithValue("@uid", uid.ToString());
                         // A null meter name is bound as an empty string.
                         selectData.Parameters.AddWithValue("@meter", selMeter ?? "");
-                        // Failures on this first load are swallowed, so the report stays as it was
-                        // with no message, unlike in populateReport.
+                        // Failures on this first load are reported as in populateReport.
                         System.Data.SQLite.SQLiteDataAdapter adp = new System.Data.SQLite.SQLiteDataAdapter(selectData);
                         // Load's table adapter filled the table with every user's readings, so it
                         // is cleared first and shows only this user's, each once.
@@ -127,6 +126,7 @@ namespace PrilaLio
                 }
             } catch (Exception)
             {
+                MessageBox.Show("Could not load your report", "Attention");
             }
         }
 

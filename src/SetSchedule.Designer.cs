@@ -585,7 +585,7 @@ namespace PrilaLio
             this.befLunchList.Items.Add("12:00 PM");
             this.befLunchList.Items.Add("11:00 AM");
             this.befLunchList.Items.Add("10:00 AM");
-            this.befLunchList.Items.Add("11:00 AM");
+            this.befLunchList.Items.Add("9:00 AM");
             this.befLunchList.Location = new System.Drawing.Point(277, 25);
             this.befLunchList.Name = "befLunchList";
             this.befLunchList.ReadOnly = true;

@@ -43,15 +43,15 @@ namespace PrilaLio.Tests
         {
             BloodGlucoseReports mmol = OpenReport<BloodGlucoseReports>("report_mmol", "mmol/L");
             Assert.Equal(new[] { "0.102 mmol/L", "0.101 mmol/L" }, Shown(mmol));
+
+            // "All" with no segment reads the report's own unit too.
+            Field<RadioButton>(mmol, "timePeriodRadio").Checked = true;
+            Field<ComboBox>(mmol, "timePeriod").Text = "All";
+            Click(mmol, "goBtn");
+            Assert.Equal(new[] { "0.102 mmol/L", "0.101 mmol/L" }, Shown(mmol));
             Dispose();
 
             BloodGlucoseReport mgdl = OpenReport<BloodGlucoseReport>("report_mgdl", "mg/dL");
-            Assert.Equal(new[] { "102 mg/dL", "101 mg/dL" }, Shown(mgdl));
-
-            // "All" with no segment reads the report's own unit too.
-            Field<RadioButton>(mgdl, "timePeriodRadio").Checked = true;
-            Field<ComboBox>(mgdl, "timePeriod").Text = "All";
-            Click(mgdl, "goBtn");
             Assert.Equal(new[] { "102 mg/dL", "101 mg/dL" }, Shown(mgdl));
         }
 
