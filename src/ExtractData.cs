@@ -43,6 +43,7 @@ namespace PrilaLio
         public int getRecordCount(StringBuilder meterData) 
         {
             data = meterData.ToString();
+            numRecords = 0;
             eightBytes = data.Substring(strtPtr, numOfChars);
             if (eightBytes.Equals("F5 A5 F5 F6 F5 A5 F7 F8"))
             {
@@ -78,7 +79,7 @@ namespace PrilaLio
                 }
             }
             // strtPtr is static, so it is reset for the next call. numRecords is static too, and
-            // it is returned unchanged when no header matches.
+            // it is 0 when no header matches, not the previous download's count.
             strtPtr = 0;
             return numRecords;
         }
@@ -188,7 +189,7 @@ namespace PrilaLio
             //Fourth byte
             string minute = Convert.ToString(Int32.Parse(record.Substring(9, 2), System.Globalization.NumberStyles.HexNumber));
             _B[5] = minute;
-            if (Convert.ToInt32(_B[5]) > 60)
+            if (Convert.ToInt32(_B[5]) > 59)
             {
                 err = true;
             }
@@ -221,7 +222,7 @@ namespace PrilaLio
             // Rows go into User_Meter_Data only when every decoded record is non-empty, so one
             // out-of-range record rejects the whole download. The count loop uses the static
             // numRecords from getRecordCount.
-            bool done = false;
+            bool done = false, allOK = true;
             bool[] queryOK = new bool[2];
             int i = 0, nonEmptyStrings = 0;
             for (; i < numRecords; i++)
@@ -263,8 +264,9 @@ namespace PrilaLio
                         queryOK[0] = true;
                     }
                     queryOK[1] = saveDataPerUserSchedule(rcrd);
+                    allOK = allOK && queryOK[0] && queryOK[1];
                 }
-                if (queryOK[0] && queryOK[1])
+                if (allOK)
                 {
                     done = true;
                 }

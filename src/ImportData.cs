@@ -161,7 +161,7 @@ namespace PrilaLio
 
                 found = true;
             }
-            else
+            else if (!found)
             {
                 // These are the first of two HID ID pairs tried in turn. Only the second pair gets
                 // SetFeature before its download.

@@ -90,8 +90,9 @@ namespace PrilaLio
                         if (recvBuf[recvBuf.Length - 1] == 0x04)
                         {
                             okcmd = OK_CMD.C_NULL;
-                            // Bytes are decoded as ASCII, so any byte above 0x7F becomes '?'.
-                            memdata = System.Text.Encoding.ASCII.GetString(downloadBuf);
+                            // Only the received bytes are decoded, as ASCII, so any byte above 0x7F
+                            // becomes '?'.
+                            memdata = System.Text.Encoding.ASCII.GetString(downloadBuf, 0, (int)downloadInd);
                             processData.getGlucoseRecords(memdata, uid, meterName);
                             // Set only after the records are stored, so checkIfImported reports
                             // "proceed" only once processing has finished.

@@ -50,6 +50,8 @@ namespace PrilaLio
 
             DateTime tempRcrdDate;
             DateTime[] tempUserArr;
+            bool allStored = true;
+            success[0] = success[1] = dataUploaded = false;
 
 
             foreach (string tmpStr in usbMemDataPerRecrd)
@@ -65,6 +67,7 @@ namespace PrilaLio
 
                     if (dataPerRcrd.Length >= 8)
                     {
+                        success[0] = success[1] = false;
                         // A non-numeric date or time field throws here or at the DateTime below,
                         // and there is no catch, so the rest of the dump is not processed.
                         hour = Convert.ToInt32(dataPerRcrd[4]);
@@ -103,15 +106,18 @@ namespace PrilaLio
                                 // Multiply by 18 and round to a whole number. Math.Round rounds
                                 // halves to even, so 5.6 gives 100.8, which becomes 101, and 6.25
                                 // gives 112.5, which becomes 112.
-                                glucoseRcrd2Mmol = Math.Round((Convert.ToDouble(strGlucoseRcrd2Mmol) * 18));
+                                glucoseRcrd2Mmol = Math.Round((Convert.ToDouble(strGlucoseRcrd2Mmol, System.Globalization.CultureInfo.InvariantCulture) * 18));
                             }
                         }
 
                         // All values are placed inside single-quoted literals, with quotes doubled
-                        // by escapeSqlValue. uid is an int and is concatenated as is.
+                        // by escapeSqlValue. uid is an int and is concatenated as is. The glucose
+                        // bytes are looked up as processHeighLow stores them.
+                        Dictionary<string, object> glucoseBytes = new Dictionary<string, object>();
+                        processHeighLow(dataPerRcrd[6], ref glucoseBytes);
                         checkIfRcrdExistQry = "Select * from User_Meter_Data where userId = '" + uid + "' and MeterName ='" + escapeSqlValue(meterName) + "' and Merediem = '" + merediem + "' and Year='" + escapeSqlValue(dataPerRcrd[1]) + "' and Month = '" + escapeSqlValue(dataPerRcrd[2]) +
                                 "' and Hour = '" + escapeSqlValue(dataPerRcrd[4]) + "' and Day = '" + escapeSqlValue(dataPerRcrd[3]) + "' and Minute ='" + escapeSqlValue(dataPerRcrd[5]) +
-                                "' and GlucoseLowByte = '" + escapeSqlValue(dataPerRcrd[6]) + "' and Unit ='" + escapeSqlValue(dataPerRcrd[7]) + "'";
+                                "' and GlucoseHighByte = '" + glucoseBytes["GlucoseHighByte"] + "' and GlucoseLowByte = '" + glucoseBytes["GlucoseLowByte"] + "' and Unit ='" + escapeSqlValue(dataPerRcrd[7]) + "'";
 
 
                         exists = checkRcrd.checkDuplicateGlucRec(checkIfRcrdExistQry);
@@ -320,14 +326,15 @@ namespace PrilaLio
                             }
 
                         }//end else
+                        allStored = allStored && success[0] && success[1];
 
                     }//end if dataPerRcrd.Length>=8
                 }//end if tmpStr!="Glucose"
             }//end foreach-each record
 
-            // The flags are never cleared in this method. On a new instance, a dump with no usable
-            // record returns false.
-            if (success[0] == true && success[1] == true)
+            // The flags are cleared for each call and each record, so every record must be stored.
+            // A dump with no usable record returns false.
+            if (allStored && success[0] == true && success[1] == true)
             {
                 dataUploaded = true;
             }

@@ -161,12 +161,26 @@ namespace PrilaLio.Tests
             int uid = 7002;
             string dump = "Glucose\n1,2026,10,2,0,15,4.2,mmol_L\n2,2026,10,2,15,20,5.6,mmol_L\n3,2026,10,2,21,0,Lo,mmol_L\n";
 
-            Assert.True(new processUSBMeterData().getGlucoseRecords(dump, uid, "Mmol meter"));
+            // A decimal comma culture still reads the meter's decimal point.
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.True(new processUSBMeterData().getGlucoseRecords(dump, uid, "Mmol meter"));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
 
             Assert.Equal("2026-10-02 00:15:00#4.2 mmol/L#4.2|2026-10-02 15:20:00#5.6 mmol/L#5.6|2026-10-02 21:00:00#Lo mmol/L#0", Imported("User_Glucose_Readings_MMOL", uid));
             Assert.Equal("2026-10-02 00:15:00#76 mg/dL #76|2026-10-02 15:20:00#101 mg/dL #101|2026-10-02 21:00:00#Lo mg/dL #0", Imported("User_Glucose_Readings", uid));
             Assert.Equal("Night|AfterLun|AfterDinner", Slots("User_Glucose_Readings_MMOL", uid));
             Assert.Equal("3", Rows("select count(*) from User_Meter_Data where userId = " + uid + " and Unit = 'mmol/L'"));
+
+            // Importing the same dump again finds its decimal and Lo readings already stored.
+            Assert.True(new processUSBMeterData().getGlucoseRecords(dump, uid, "Mmol meter"));
+            Assert.Equal("3", Rows("select count(*) from User_Meter_Data where userId = " + uid));
         }
 
         [Fact]
