@@ -573,7 +573,7 @@ namespace PrilaLio.myClassFun
 
 
                                 SQLiteHelper h = new SQLiteHelper(mmd);
-                                SQLiteDataReader r = mmd.ExecuteReader();
+                                using (SQLiteDataReader r = mmd.ExecuteReader())
 
                                 while (r.Read())
                                 {
@@ -708,7 +708,7 @@ namespace PrilaLio.myClassFun
                             //"DELETE FROM {0} WHERE {1}"
                             sqlDeleteCommand.Append("DELETE FROM " + tableName);
                             sqlDeleteCommand.Append(" WHERE ");
-                            sqlDeleteCommand.Append("PAGES = " + 999);
+                            sqlDeleteCommand.Append(connString);
                             mmd.CommandText = sqlDeleteCommand.ToString();
                             mmd.Prepare();
                             mmd.ExecuteNonQuery();

@@ -71,6 +71,9 @@ namespace PrilaLio.Tests
             Assert.True(new checkDuplicateRecords().checkDuplicateGlucRec("select * from User_Comments where userId = 9004"));
             Assert.Equal(1, db.DeleteSeleteItem("User_Comments", "userId", 9004));
             Assert.False(db.checkDuplicate("select * from User_Comments where userId = 9004"));
+            db.runConnect("insert into User_Comments (Date, userId, Comments) values ('2026-01-03', 9005, 'y')");
+            db.deleteData("User_Comments", "userId = 9005");
+            Assert.False(db.checkDuplicate("select * from User_Comments where userId = 9005"));
             Assert.False(db.runConnect("insert into No_Such_Table values (1)"));
         }
     }
