@@ -133,7 +133,7 @@ namespace PrilaLio
             // PM, 2012, month 3, hour 10, day 15, minute 30, and glucose bytes 0 and 126.
             string decodeLine = "";
             bool err = false;
-            string[] _B = new string[9];//8 numbers to be put in.
+            string[] fields = new string[9];//8 numbers to be put in.
             //First byte
             string decodeToBinary = Convert.ToString(Convert.ToInt32(record.Substring(0, 2), 16), 2);
             // Convert.ToString(value, 2) drops leading zeros, so the bits are padded back to 8
@@ -146,20 +146,20 @@ namespace PrilaLio
             // becomes "2012" and 5 becomes "2005".
             if (decodeToBinary.Substring(0, 1).Equals("0"))
             {
-                _B[0] = "AM";
+                fields[0] = "AM";
             }
             else
             {
-                _B[0] = "PM";
+                fields[0] = "PM";
             }
-            _B[1] = Convert.ToString(Convert.ToInt32(decodeToBinary.Substring(1, 7), 2));
-            if (_B[1].Length == 2)
+            fields[1] = Convert.ToString(Convert.ToInt32(decodeToBinary.Substring(1, 7), 2));
+            if (fields[1].Length == 2)
             {
-                _B[1] = "20" + _B[1];//Substring 2000
+                fields[1] = "20" + fields[1];//Substring 2000
             }
-            if (_B[1].Length == 1)
+            if (fields[1].Length == 1)
             {
-                _B[1] = "200" + _B[1];//Substring 2000
+                fields[1] = "200" + fields[1];//Substring 2000
             }
             //Second byte
             string decodeByte2 = Convert.ToString(Convert.ToInt32(record.Substring(3, 2), 16), 2);
@@ -169,43 +169,39 @@ namespace PrilaLio
             }
             // The high nibble is the month and the low nibble is the hour in 12-hour form, both 1
             // to 12. For example, 0x3A gives month 3, hour 10.
-            _B[2] = Convert.ToString(Convert.ToInt32(decodeByte2.Substring(0, 4), 2));
-            if (Convert.ToInt32(_B[2]) > 12 || Convert.ToInt32(_B[2]) == 0)
+            fields[2] = Convert.ToString(Convert.ToInt32(decodeByte2.Substring(0, 4), 2));
+            if (Convert.ToInt32(fields[2]) > 12 || Convert.ToInt32(fields[2]) == 0)
             {
                 err = true;
             }
-            _B[3] = Convert.ToString(Convert.ToInt32(decodeByte2.Substring(4, 4), 2));
-            if (Convert.ToInt32(_B[3]) > 12 || Convert.ToInt32(_B[3]) == 0)
+            fields[3] = Convert.ToString(Convert.ToInt32(decodeByte2.Substring(4, 4), 2));
+            if (Convert.ToInt32(fields[3]) > 12 || Convert.ToInt32(fields[3]) == 0)
             {
                 err = true;
             }
             //Third byte
-            string day = Convert.ToString(Int32.Parse(record.Substring(6, 2), System.Globalization.NumberStyles.HexNumber));
-            _B[4] = day;
-            if (Convert.ToInt32(_B[4]) > 31 || Convert.ToInt32(_B[4]) == 0)
+            fields[4] = Convert.ToString(Int32.Parse(record.Substring(6, 2), System.Globalization.NumberStyles.HexNumber));
+            if (Convert.ToInt32(fields[4]) > 31 || Convert.ToInt32(fields[4]) == 0)
             {
                 err = true;
             }
             //Fourth byte
-            string minute = Convert.ToString(Int32.Parse(record.Substring(9, 2), System.Globalization.NumberStyles.HexNumber));
-            _B[5] = minute;
-            if (Convert.ToInt32(_B[5]) > 59)
+            fields[5] = Convert.ToString(Int32.Parse(record.Substring(9, 2), System.Globalization.NumberStyles.HexNumber));
+            if (Convert.ToInt32(fields[5]) > 59)
             {
                 err = true;
             }
             //Fifth byte
-            string glucHbyte = Convert.ToString(Int32.Parse(record.Substring(12, 2), System.Globalization.NumberStyles.HexNumber));
-            _B[6] = glucHbyte;
+            fields[6] = Convert.ToString(Int32.Parse(record.Substring(12, 2), System.Globalization.NumberStyles.HexNumber));
             //Sixth byte
-            string glucLbyte = Convert.ToString(Int32.Parse(record.Substring(15, 2), System.Globalization.NumberStyles.HexNumber));
-            _B[7] = glucLbyte;
+            fields[7] = Convert.ToString(Int32.Parse(record.Substring(15, 2), System.Globalization.NumberStyles.HexNumber));
             if (!err)
             {
                 // The first field has no opening quote and the last one is the unit. The readers
                 // rely on this quoting through Trim('\'') and Substring(1, Length - 2). Field
                 // order is meridiem, year, month, hour, day, minute, fifth byte, sixth byte, unit,
                 // with hour ahead of day.
-                decodeLine = uid + "','" + meterName + "','" + _B[0] + "','" + _B[1] + "','" + _B[2] + "','" + _B[3] + "','" + _B[4] + "','" + _B[5] + "','" + _B[6] + "','" + _B[7] + "','mg/dL'";
+                decodeLine = uid + "','" + meterName + "','" + fields[0] + "','" + fields[1] + "','" + fields[2] + "','" + fields[3] + "','" + fields[4] + "','" + fields[5] + "','" + fields[6] + "','" + fields[7] + "','mg/dL'";
                 index++;
             }
             else
@@ -313,10 +309,10 @@ namespace PrilaLio
         {
             bool done = false;
             string checkRecord = "";
-            int glucLowByte = 0;
-            string[] _B = new string[2];
+            int glucHighByte = 0;
+            string[] dateAndSlot = new string[2];
             string[] data = record.Split(',');
-            string temp = "";
+            string mmolReading = "";
             string read = "";
             DateTime recordDate;
             int glucReadings;
@@ -345,43 +341,43 @@ namespace PrilaLio
             // constructor takes year, month, day, hour, minute in that order.
             recordDate = new DateTime(Convert.ToInt32(data[3].Substring(1, 4)), Convert.ToInt32(data[4].Substring(1, data[4].Length - 2)), Convert.ToInt32(data[6].Substring(1, data[6].Length - 2)), Convert.ToInt32(data[5].Substring(1, data[5].Length - 2)), Convert.ToInt32(data[7].Substring(1, data[7].Length - 2)), 0);
             glucReadings = Int32.Parse(data[9].Substring(1, data[9].Length - 2));
-            glucLowByte = Int32.Parse(data[8].Substring(1, data[8].Length - 2));
+            glucHighByte = Int32.Parse(data[8].Substring(1, data[8].Length - 2));
 
             // data[8] holds the fifth meter byte and is used as the high part: 1 adds 256 and 2
-            // adds 512 to the sixth byte held in glucReadings. glucLowByte keeps the meter's byte,
+            // adds 512 to the sixth byte held in glucReadings. glucHighByte keeps the meter's byte,
             // so that the Hi test below and the insert branches see 1 or 2, not 256 or 512.
-            if (glucLowByte == 1)
+            if (glucHighByte == 1)
             {
                 glucReadings += 256;
             }
-            if (glucLowByte == 2)
+            if (glucHighByte == 2)
             {
                 glucReadings += 512;
             }
             // Hi and Lo readings are stored with a reading of 0. read carries the label written
             // into the slot column. Hi is a fifth byte of 3 or more, or 255 with a sixth byte of
             // 255: a reading above the meter's range.
-            if ((glucLowByte == 255 && glucReadings == 255) || (glucLowByte >= 3))
+            if ((glucHighByte == 255 && glucReadings == 255) || (glucHighByte >= 3))
             {
                 glucReadings = 0;
-                temp = "0";
+                mmolReading = "0";
                 read = "Hi";
             }
             // A Lo reading is one where both glucose bytes are 0.
-            if (glucLowByte == 0 && glucReadings == 0)
+            if (glucHighByte == 0 && glucReadings == 0)
             {
                 glucReadings = 0;
-                temp = "0";
+                mmolReading = "0";
                 read = "Lo";
             }
             // mmol/L is mg/dL divided by 18 and rounded to one decimal, so 126 gives 7.0 and 100
             // gives 5.6.
-            temp = Convert.ToString(Math.Round((Convert.ToDouble(glucReadings) / 18), 1));
+            mmolReading = Convert.ToString(Math.Round((Convert.ToDouble(glucReadings) / 18), 1));
             // Convert.ToString uses the current culture, which may write a decimal comma, so the
             // value is normalised to a period.
-            if (Convert.ToString(temp).Contains(','))
+            if (mmolReading.Contains(','))
             {
-                temp = temp.Replace(',', '.');
+                mmolReading = mmolReading.Replace(',', '.');
             }
 
             //check in which time the glucose is recorded by calling the correct user schedule. if none of these, by default use night schedule.
@@ -391,81 +387,81 @@ namespace PrilaLio
             // boundaries must rise through the day or the slots overlap.
             if (recordDate > _dateBase[0] && recordDate <= _dateBase[1])
             {
-                _B[1] = "BefBreakRead";
+                dateAndSlot[1] = "BefBreakRead";
             }
             if (recordDate > _dateBase[1] && recordDate <= _dateBase[2])
             {
-                _B[1] = "AfterBreakRead";
+                dateAndSlot[1] = "AfterBreakRead";
             }
             if (recordDate > _dateBase[2] && recordDate <= _dateBase[3])
             {
-                _B[1] = "BefLunRead";
+                dateAndSlot[1] = "BefLunRead";
             }
             if (recordDate > _dateBase[3] && recordDate <= _dateBase[4])
             {
-                _B[1] = "AfterLunRead";
+                dateAndSlot[1] = "AfterLunRead";
             }
             if (recordDate > _dateBase[4] && recordDate <= _dateBase[5])
             {
-                _B[1] = "BefDinnerRead";
+                dateAndSlot[1] = "BefDinnerRead";
             }
             if (recordDate > _dateBase[5] && recordDate <= _dateBase[6])
             {
-                _B[1] = "AfterDinnerRead";
+                dateAndSlot[1] = "AfterDinnerRead";
             }
             // Anything after the last boundary, or at or before the first, is filed as Night,
             // using the same calendar day for every boundary.
             if (recordDate > _dateBase[6] || recordDate <= _dateBase[0])
             {
-                _B[1] = "Night";
+                dateAndSlot[1] = "Night";
             }
             // This format is used both in the duplicate check and in the inserted Date, so the two
             // must stay identical.
-            _B[0] = recordDate.ToString("yyyy-MM-dd HH:mm:ss");
+            dateAndSlot[0] = recordDate.ToString("yyyy-MM-dd HH:mm:ss");
 
             // Duplicates are keyed on user, meter, timestamp and mg/dL reading. A match counts as
             // success and nothing is inserted.
-            checkRecord = "Select * from User_Glucose_Readings where userId = '" + uid + "' and MeterName = '" + (meterName ?? "").Replace("'", "''") + "' and Date = '" + _B[0] + "' and Reading = '" + glucReadings + "'";
+            checkRecord = "Select * from User_Glucose_Readings where userId = '" + uid + "' and MeterName = '" + (meterName ?? "").Replace("'", "''") + "' and Date = '" + dateAndSlot[0] + "' and Reading = '" + glucReadings + "'";
             checkIfEx = checkRcrd.checkDuplicateGlucRec(checkRecord);
 
-            // _B[1] names the slot column that receives the labelled value, in mg/dL in one table
-            // and mmol/L in the other.
+            // dateAndSlot[1] names the slot column that receives the labelled value, in mg/dL in one
+            // table and mmol/L in the other.
             if (!checkIfEx)
             {
-                if (glucLowByte == 0 && glucReadings == 0)
+                if (glucHighByte == 0 && glucReadings == 0)
                 {   
                     PrilaLio.myClassFun.myOther.sqliteIndfo.Clear();
                     PrilaLio.myClassFun.myOther.sqliteIndfo["userId"] = uid;
                     PrilaLio.myClassFun.myOther.sqliteIndfo["MeterName"] = meterName;
-                    PrilaLio.myClassFun.myOther.sqliteIndfo["Date"] = _B[0];
-                    PrilaLio.myClassFun.myOther.sqliteIndfo[_B[1]] = read+" mg/dL";
+                    PrilaLio.myClassFun.myOther.sqliteIndfo["Date"] = dateAndSlot[0];
+                    PrilaLio.myClassFun.myOther.sqliteIndfo[dateAndSlot[1]] = read+" mg/dL";
                     PrilaLio.myClassFun.myOther.sqliteIndfo["Reading"] = glucReadings;
                     PrilaLio.myClassFun.myOther.sqliteIndfo["Unit"] = "mg/dL";
 
                     PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery.Clear();
                     PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["userId"] = uid;
                     PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["MeterName"] = meterName;
-                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["Date"] = _B[0];
-                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery[_B[1]] = read+" mmol/L";
-                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["Reading"] = temp;
+                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["Date"] = dateAndSlot[0];
+                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery[dateAndSlot[1]] = read+" mmol/L";
+                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["Reading"] = mmolReading;
                     PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["Unit"] = "mg/dL";
                 }
-                else if ((glucLowByte == 255 && glucReadings == 255) || (glucLowByte >= 3))
+                else if ((glucHighByte == 255 && glucReadings == 255) || (glucHighByte >= 3))
                 {
                     PrilaLio.myClassFun.myOther.sqliteIndfo.Clear();
                     PrilaLio.myClassFun.myOther.sqliteIndfo["userId"] = uid;
                     PrilaLio.myClassFun.myOther.sqliteIndfo["MeterName"] = meterName;
-                    PrilaLio.myClassFun.myOther.sqliteIndfo["Date"] = _B[0];
-                    PrilaLio.myClassFun.myOther.sqliteIndfo[_B[1]] = read + " mg/dL";
+                    PrilaLio.myClassFun.myOther.sqliteIndfo["Date"] = dateAndSlot[0];
+                    PrilaLio.myClassFun.myOther.sqliteIndfo[dateAndSlot[1]] = read + " mg/dL";
                     PrilaLio.myClassFun.myOther.sqliteIndfo["Reading"] = glucReadings;
                     PrilaLio.myClassFun.myOther.sqliteIndfo["Unit"] = "mg/dL";
 
                     PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery.Clear();
                     PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["userId"] = uid;
                     PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["MeterName"] = meterName;
-                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["Date"] = _B[0];
-                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery[_B[1]] = read + " mmol/L";
-                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["Reading"] = temp;
+                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["Date"] = dateAndSlot[0];
+                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery[dateAndSlot[1]] = read + " mmol/L";
+                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["Reading"] = mmolReading;
                     PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["Unit"] = "mg/dL";
 
                 }
@@ -474,17 +470,17 @@ namespace PrilaLio
                     PrilaLio.myClassFun.myOther.sqliteIndfo.Clear();
                     PrilaLio.myClassFun.myOther.sqliteIndfo["userId"] = uid;
                     PrilaLio.myClassFun.myOther.sqliteIndfo["MeterName"] = meterName;
-                    PrilaLio.myClassFun.myOther.sqliteIndfo["Date"] = _B[0];
-                    PrilaLio.myClassFun.myOther.sqliteIndfo[_B[1]] = glucReadings+" mg/dL";
+                    PrilaLio.myClassFun.myOther.sqliteIndfo["Date"] = dateAndSlot[0];
+                    PrilaLio.myClassFun.myOther.sqliteIndfo[dateAndSlot[1]] = glucReadings+" mg/dL";
                     PrilaLio.myClassFun.myOther.sqliteIndfo["Reading"] = glucReadings;
                     PrilaLio.myClassFun.myOther.sqliteIndfo["Unit"] = "mg/dL";
 
                     PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery.Clear();
                     PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["userId"] = uid;
                     PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["MeterName"] = meterName;
-                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["Date"] = _B[0];
-                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery[_B[1]] = temp+" mmol/L";
-                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["Reading"] = temp;
+                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["Date"] = dateAndSlot[0];
+                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery[dateAndSlot[1]] = mmolReading+" mmol/L";
+                    PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["Reading"] = mmolReading;
                     PrilaLio.myClassFun.myOther.sqliteIndfo_mmolQuery["Unit"] = "mg/dL";
                 }
 
@@ -505,7 +501,6 @@ namespace PrilaLio
         private DateTime[] getUserSchedule(DateTime rcrdDate)
         {
             DateTime[] _dtBase = new DateTime[7];
-            string temp = "";
             int i = 0;
             // Only the first row is used. Its columns are split on '#', and columns 2 to 8 are the
             // seven slot boundaries as times of day. Without a schedule row the defaults run from
@@ -515,14 +510,12 @@ namespace PrilaLio
             StringBuilder records = PrilaLio.myClassFun.myOther.my_DB.selectSQL_Code(query);
             if (!records.ToString().Equals(""))
             {
-                string tempUserSched = records.ToString();
-                string[] getUserSchedule = tempUserSched.Split('\n');
-                string[] schedule = getUserSchedule[0].Split('#');
+                string[] rows = records.ToString().Split('\n');
+                string[] schedule = rows[0].Split('#');
 
                 for (i = 0; i < 7; i++)
                 {
-                    temp = schedule[i + 2];
-                    _dtBase[i] = new DateTime(rcrdDate.Year, rcrdDate.Month, rcrdDate.Day) + TimeSpan.Parse(temp);
+                    _dtBase[i] = new DateTime(rcrdDate.Year, rcrdDate.Month, rcrdDate.Day) + TimeSpan.Parse(schedule[i + 2]);
                 }
             }
             else
