@@ -40,11 +40,9 @@ namespace PrilaLio
         {
             bool exists=false;
             string checkIfRcrdExistQry = "";
-            string inputData = usbMeterData;
-
-            string[] usbMemDataPerRecrd = inputData.Split('\n');
+            string[] usbMemDataPerRecrd = usbMeterData.Split('\n');
          
-            double glucoseRcrd2Mmol=0;
+            double glucoseRcrdMgdl=0;
             string strGlucoseRcrd2Mmol="0";
             String[] dataPerRcrd;
 
@@ -85,19 +83,19 @@ namespace PrilaLio
                         // column.
                         if (dataPerRcrd[6].Contains("Lo") || dataPerRcrd[6].Contains("Hi"))
                         {
-                            glucoseRcrd2Mmol = 0;
+                            glucoseRcrdMgdl = 0;
                             strGlucoseRcrd2Mmol = "0";
                         }
                         else
                         {
-                            // After either branch, glucoseRcrd2Mmol holds the mg/dL number and
+                            // After either branch, glucoseRcrdMgdl holds the mg/dL number and
                             // strGlucoseRcrd2Mmol the mmol/L text.
                             if (dataPerRcrd[7].Contains("mg/dL"))
                             {
-                                glucoseRcrd2Mmol = Convert.ToDouble(dataPerRcrd[6]);
+                                glucoseRcrdMgdl = Convert.ToDouble(dataPerRcrd[6]);
                                 // Divide by 18 and round to one decimal. For example, 126 mg/dL
                                 // gives 7.0 and 100 gives 5.6.
-                                strGlucoseRcrd2Mmol = Convert.ToString(Math.Round((glucoseRcrd2Mmol / 18), 1));
+                                strGlucoseRcrd2Mmol = Convert.ToString(Math.Round((glucoseRcrdMgdl / 18), 1));
                             }
 
                             if (dataPerRcrd[7].Contains("mmol/L"))
@@ -106,7 +104,7 @@ namespace PrilaLio
                                 // Multiply by 18 and round to a whole number. Math.Round rounds
                                 // halves to even, so 5.6 gives 100.8, which becomes 101, and 6.25
                                 // gives 112.5, which becomes 112.
-                                glucoseRcrd2Mmol = Math.Round((Convert.ToDouble(strGlucoseRcrd2Mmol, System.Globalization.CultureInfo.InvariantCulture) * 18));
+                                glucoseRcrdMgdl = Math.Round((Convert.ToDouble(strGlucoseRcrd2Mmol, System.Globalization.CultureInfo.InvariantCulture) * 18));
                             }
                         }
 
@@ -211,15 +209,15 @@ namespace PrilaLio
                                 myClassFun.myOther.sqliteIndfo["userId"] = uid;
                                 myClassFun.myOther.sqliteIndfo["MeterName"] = meterName;
                                 myClassFun.myOther.sqliteIndfo["Date"] = timedRcrd[0];
-                                myClassFun.myOther.sqliteIndfo[timedRcrd[1]] = dataPerRcrd[6].ToString() + " " + dataPerRcrd[7];
-                                myClassFun.myOther.sqliteIndfo["Reading"] = glucoseRcrd2Mmol;
+                                myClassFun.myOther.sqliteIndfo[timedRcrd[1]] = dataPerRcrd[6] + " " + dataPerRcrd[7];
+                                myClassFun.myOther.sqliteIndfo["Reading"] = glucoseRcrdMgdl;
                                 myClassFun.myOther.sqliteIndfo["Unit"] = dataPerRcrd[7];
 
                                 myClassFun.myOther.sqliteIndfo_mmolQuery.Clear();
                                 myClassFun.myOther.sqliteIndfo_mmolQuery["userId"] = uid;
                                 myClassFun.myOther.sqliteIndfo_mmolQuery["MeterName"] = meterName;
                                 myClassFun.myOther.sqliteIndfo_mmolQuery["Date"] = timedRcrd[0];
-                                myClassFun.myOther.sqliteIndfo_mmolQuery[timedRcrd[1]] = dataPerRcrd[6].ToString() + " mmol/L ";
+                                myClassFun.myOther.sqliteIndfo_mmolQuery[timedRcrd[1]] = dataPerRcrd[6] + " mmol/L ";
                                 myClassFun.myOther.sqliteIndfo_mmolQuery["Reading"] = strGlucoseRcrd2Mmol;
                                 myClassFun.myOther.sqliteIndfo_mmolQuery["Unit"] = dataPerRcrd[7];
                             }
@@ -229,8 +227,8 @@ namespace PrilaLio
                                 myClassFun.myOther.sqliteIndfo["userId"] = uid;
                                 myClassFun.myOther.sqliteIndfo["MeterName"] = meterName;
                                 myClassFun.myOther.sqliteIndfo["Date"] = timedRcrd[0];
-                                myClassFun.myOther.sqliteIndfo[timedRcrd[1]] = glucoseRcrd2Mmol + " " + dataPerRcrd[7];
-                                myClassFun.myOther.sqliteIndfo["Reading"] = glucoseRcrd2Mmol;
+                                myClassFun.myOther.sqliteIndfo[timedRcrd[1]] = glucoseRcrdMgdl + " " + dataPerRcrd[7];
+                                myClassFun.myOther.sqliteIndfo["Reading"] = glucoseRcrdMgdl;
                                 myClassFun.myOther.sqliteIndfo["Unit"] = dataPerRcrd[7];
 
                                 myClassFun.myOther.sqliteIndfo_mmolQuery.Clear();
@@ -252,8 +250,8 @@ namespace PrilaLio
                                 myClassFun.myOther.sqliteIndfo["userId"] = uid;
                                 myClassFun.myOther.sqliteIndfo["MeterName"] = meterName;
                                 myClassFun.myOther.sqliteIndfo["Date"] = timedRcrd[0];
-                                myClassFun.myOther.sqliteIndfo[timedRcrd[1]] = dataPerRcrd[6].ToString() + " mg/dL ";
-                                myClassFun.myOther.sqliteIndfo["Reading"] = glucoseRcrd2Mmol;
+                                myClassFun.myOther.sqliteIndfo[timedRcrd[1]] = dataPerRcrd[6] + " mg/dL ";
+                                myClassFun.myOther.sqliteIndfo["Reading"] = glucoseRcrdMgdl;
                                 myClassFun.myOther.sqliteIndfo["Unit"] = dataPerRcrd[7];
 
                                 //Recording the Lo or Hi marker as it is
@@ -261,7 +259,7 @@ namespace PrilaLio
                                 myClassFun.myOther.sqliteIndfo_mmolQuery["userId"] = uid;
                                 myClassFun.myOther.sqliteIndfo_mmolQuery["MeterName"] = meterName;
                                 myClassFun.myOther.sqliteIndfo_mmolQuery["Date"] = timedRcrd[0];
-                                myClassFun.myOther.sqliteIndfo_mmolQuery[timedRcrd[1]] = dataPerRcrd[6].ToString() + " " + dataPerRcrd[7];
+                                myClassFun.myOther.sqliteIndfo_mmolQuery[timedRcrd[1]] = dataPerRcrd[6] + " " + dataPerRcrd[7];
                                 myClassFun.myOther.sqliteIndfo_mmolQuery["Reading"] = strGlucoseRcrd2Mmol;
                                 myClassFun.myOther.sqliteIndfo_mmolQuery["Unit"] = dataPerRcrd[7];
                             }
@@ -272,8 +270,8 @@ namespace PrilaLio
                                 myClassFun.myOther.sqliteIndfo["userId"] = uid;
                                 myClassFun.myOther.sqliteIndfo["MeterName"] = meterName;
                                 myClassFun.myOther.sqliteIndfo["Date"] = timedRcrd[0];
-                                myClassFun.myOther.sqliteIndfo[timedRcrd[1]] = glucoseRcrd2Mmol + " mg/dL ";
-                                myClassFun.myOther.sqliteIndfo["Reading"] = glucoseRcrd2Mmol;
+                                myClassFun.myOther.sqliteIndfo[timedRcrd[1]] = glucoseRcrdMgdl + " mg/dL ";
+                                myClassFun.myOther.sqliteIndfo["Reading"] = glucoseRcrdMgdl;
                                 myClassFun.myOther.sqliteIndfo["Unit"] = dataPerRcrd[7];
 
                                 //Recording the mmol/L value as it is
@@ -366,7 +364,7 @@ namespace PrilaLio
             try
             {
                 toINT = Convert.ToInt32(intputVlue);
-                decVal = (int)(toINT / 256);
+                decVal = toINT / 256;
                 remVal = (toINT % 256);
             }
             catch (Exception)
@@ -389,20 +387,18 @@ namespace PrilaLio
         private DateTime[] getUserSchedule(int uid,DateTime rcrdDate)
         {
             DateTime[] tempUserTime = new DateTime[7];
-            string tempVal = "";
             int indx = 0;
             string queryUserSchedule = "Select * from User_Schedule where userId = '" + uid + "'";
             StringBuilder scheduleData = myClassFun.myOther.my_DB.selectSQL_Code(queryUserSchedule);
 
             if (!scheduleData.ToString().Equals(""))
             {
-                string[] seperator = scheduleData.ToString().Split('\n');
-                string[] tempval2 = seperator[0].Split('#');
+                string[] rows = scheduleData.ToString().Split('\n');
+                string[] fields = rows[0].Split('#');
 
                 for (indx = 0; indx < 7; indx++)
                 {
-                    tempVal = tempval2[indx + 2];
-                    tempUserTime[indx] = new DateTime(rcrdDate.Year, rcrdDate.Month, rcrdDate.Day) + (TimeSpan.Parse(tempVal));
+                    tempUserTime[indx] = new DateTime(rcrdDate.Year, rcrdDate.Month, rcrdDate.Day) + (TimeSpan.Parse(fields[indx + 2]));
                 }
             }
             else
