@@ -68,21 +68,20 @@ namespace PrilaLio
                 return;
             // The first two bytes are a big-endian payload length, so 0x01, 0x2C means 300 bytes.
             // Reports with a zero length, or a length longer than they carry, are dropped.
-            int datalen = data[0] * 256 + Convert.ToInt32(data[1]);
+            int datalen = data[0] * 256 + data[1];
             if (datalen <= 0 || datalen > data.Length - 2)
                 return;
             recvBuf = new byte[datalen];
             Buffer.BlockCopy(data, 2, recvBuf, 0, datalen);
 
-            OK_CMD cmd = okcmd;
-            switch (cmd)
+            switch (okcmd)
             {
                 case OK_CMD.C_DOWNLOAD:
                     if (downloadBuf != null)
                     {
                         // A chunk that would overrun the 128 KiB buffer is dropped, and the
                         // download stays in progress.
-                        if ((long)downloadInd + recvBuf.Length > downloadBuf.Length)
+                        if (downloadInd + recvBuf.Length > downloadBuf.Length)
                             break;
                         Buffer.BlockCopy(recvBuf, 0, downloadBuf, (int)downloadInd, recvBuf.Length);
                         downloadInd += (uint)recvBuf.Length;
@@ -113,16 +112,16 @@ namespace PrilaLio
             byte[] success = { 0x01, 0x47, 0x6C, 0x75, 0x63, 0x6F, 0x73, 0x65, 0x0d, 0x0a, 0x02, };
 
             int ind = 0;
-            bool ok = false;
+            bool mismatch = false;
             foreach(byte f in success)
             {
                 if (f != buf[ind++])
                 {
-                    ok = true;
+                    mismatch = true;
                     break;
                 }    
             }
-            if (ok) return;
+            if (mismatch) return;
 
             if(buf[downloadInd - 2] == 0x03)
             {
