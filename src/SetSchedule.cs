@@ -173,21 +173,20 @@ namespace PrilaLio
                 //this means scheule already exits
                 unique = false;
                 string[] splited, splitedItem;
-                string fnlString = sbSchedule.ToString();
-                splited = fnlString.Split(new Char[] { '\n' });
+                splited = sbSchedule.ToString().Split(new Char[] { '\n' });
                 // Only the first row is used. Fields 2 to 8 must be the seven times in slot order,
                 // which depends on the column order of User_Schedule under "Select *".
                 splitedItem = splited[0].Split(new Char[] { '#' });
 
-                befBreakList.SelectedItem = Convert.ToDateTime(splitedItem[2].ToString()).ToString("h:mm tt");
-                aftBreakList.SelectedItem = Convert.ToDateTime(splitedItem[3].ToString()).ToString("h:mm tt");
-                befLunchList.SelectedItem = Convert.ToDateTime(splitedItem[4].ToString()).ToString("h:mm tt");
-                aftLunchList.SelectedItem = Convert.ToDateTime(splitedItem[5].ToString()).ToString("h:mm tt");
-                befDinnerList.SelectedItem = Convert.ToDateTime(splitedItem[6].ToString()).ToString("h:mm tt");
-                aftDinnerList.SelectedItem = Convert.ToDateTime(splitedItem[7].ToString()).ToString("h:mm tt");
+                befBreakList.SelectedItem = Convert.ToDateTime(splitedItem[2]).ToString("h:mm tt");
+                aftBreakList.SelectedItem = Convert.ToDateTime(splitedItem[3]).ToString("h:mm tt");
+                befLunchList.SelectedItem = Convert.ToDateTime(splitedItem[4]).ToString("h:mm tt");
+                aftLunchList.SelectedItem = Convert.ToDateTime(splitedItem[5]).ToString("h:mm tt");
+                befDinnerList.SelectedItem = Convert.ToDateTime(splitedItem[6]).ToString("h:mm tt");
+                aftDinnerList.SelectedItem = Convert.ToDateTime(splitedItem[7]).ToString("h:mm tt");
                 // The sentinel "23:59:00" is mapped to midnight before formatting, so the night
                 // control shows "12:00 AM".
-                night = splitedItem[8].ToString();
+                night = splitedItem[8];
                 if (night.Equals("23:59:00"))
                     night = "00:00:00";
                 nightList.SelectedItem = Convert.ToDateTime(night).ToString("h:mm tt");
@@ -244,7 +243,7 @@ namespace PrilaLio
             // Hours is only the hour component, so minutes are dropped. A negative span means the
             // slot crosses midnight, so 24 is added: a night time of 00:00 after dinner at 22:00
             // gives -22, which becomes 2.
-            value = Convert.ToDouble(result.Hours);
+            value = result.Hours;
             if (value < 0)
                 value = 24 + value;
             // Point indexes 0 to 6 rely on the designer adding the seven data points in the same
@@ -254,37 +253,37 @@ namespace PrilaLio
             // ts1 and ts2 alternate so that each slot's end time becomes the start time of the
             // next slot without being parsed again.
             ts1 = TimeSpan.Parse(bLunch); result = ts1.Subtract(ts2);
-            value = Convert.ToDouble(result.Hours);
+            value = result.Hours;
             if (value < 0)
                 value = 24 + value;
             showUserSchedule.Series[0].Points[1].YValues[0] = value;
 
             ts2 = TimeSpan.Parse(aLunch); result = ts2.Subtract(ts1);
-            value = Convert.ToDouble(result.Hours);
+            value = result.Hours;
             if (value < 0)
                 value = 24 + value;
             showUserSchedule.Series[0].Points[2].YValues[0] = value;
 
             ts1 = TimeSpan.Parse(bDin); result = ts1.Subtract(ts2);
-            value = Convert.ToDouble(result.Hours);
+            value = result.Hours;
             if (value < 0)
                 value = 24 + value;
             showUserSchedule.Series[0].Points[3].YValues[0] = value;
 
             ts2 = TimeSpan.Parse(aDin); result = ts2.Subtract(ts1);
-            value = Convert.ToDouble(result.Hours);
+            value = result.Hours;
             if (value < 0)
                 value = 24 + value;
             showUserSchedule.Series[0].Points[4].YValues[0] = value;
 
             ts1 = TimeSpan.Parse(nt); result = ts1.Subtract(ts2);
-            value = Convert.ToDouble(result.Hours);
+            value = result.Hours;
             if (value < 0)
                 value = 24 + value;
             showUserSchedule.Series[0].Points[5].YValues[0] = value;
 
             ts2 = TimeSpan.Parse(bBreak); result = ts2.Subtract(ts1);
-            value = Convert.ToDouble(result.Hours);
+            value = result.Hours;
             if (value < 0)
                 value = 24 + value;
             showUserSchedule.Series[0].Points[6].YValues[0] = value;

@@ -165,7 +165,7 @@ namespace PrilaLio {
 
                     // Values saved in the meter's current unit are copied as they are. Otherwise
                     // they are converted by the factor 18 between mmol/L and mg/dL.
-                    if (userUnit.Equals(item[16].ToString())) {
+                    if (userUnit.Equals(item[16])) {
                         minBefBreakList.Value = Convert.ToDecimal(item[2]);
                         maxBefBreakList.Value = Convert.ToDecimal(item[3]);
                         minAftBreakList.Value = Convert.ToDecimal(item[4]);
@@ -268,14 +268,14 @@ namespace PrilaLio {
                 // never forces a value back into range.
                 if (userUnit.Equals("mmol/L")) {
                     minBefBreakList.DecimalPlaces = 1;
-                    minBefBreakList.Value = Convert.ToDecimal(3.9);
+                    minBefBreakList.Value = 3.9m;
                     minBefBreakList.Minimum = 2;
                     minBefBreakList.Maximum = 33;
-                    maxBefBreakList.Value = Convert.ToDecimal(7.2);
+                    maxBefBreakList.Value = 7.2m;
                     maxBefBreakList.Minimum = 2;
                     maxBefBreakList.Maximum = 33;
                     maxBefBreakList.DecimalPlaces = 1;
-                    minAftBreakList.Value = Convert.ToDecimal(7.8);
+                    minAftBreakList.Value = 7.8m;
                     minAftBreakList.Minimum = 2;
                     minAftBreakList.Maximum = 33;
                     minAftBreakList.DecimalPlaces = 1;
@@ -283,15 +283,15 @@ namespace PrilaLio {
                     maxAftBreakList.Minimum = 2;
                     maxAftBreakList.Maximum = 33;
                     maxAftBreakList.DecimalPlaces = 1;
-                    minBefLunchList.Value = Convert.ToDecimal(3.9);
+                    minBefLunchList.Value = 3.9m;
                     minBefLunchList.Minimum = 2;
                     minBefLunchList.Maximum = 33;
                     minBefLunchList.DecimalPlaces = 1;
-                    maxBefLunchList.Value = Convert.ToDecimal(7.2);
+                    maxBefLunchList.Value = 7.2m;
                     maxBefLunchList.Minimum = 2;
                     maxBefLunchList.Maximum = 33;
                     maxBefLunchList.DecimalPlaces = 1;
-                    minAftLunchList.Value = Convert.ToDecimal(7.8);
+                    minAftLunchList.Value = 7.8m;
                     minAftLunchList.Minimum = 2;
                     minAftLunchList.Maximum = 33;
                     minAftLunchList.DecimalPlaces = 1;
@@ -299,15 +299,15 @@ namespace PrilaLio {
                     maxAftLunchList.Minimum = 2;
                     maxAftLunchList.Maximum = 33;
                     maxAftLunchList.DecimalPlaces = 1;
-                    minBefDinnerList.Value = Convert.ToDecimal(3.9);
+                    minBefDinnerList.Value = 3.9m;
                     minBefDinnerList.Minimum = 2;
                     minBefDinnerList.Maximum = 33;
                     minBefDinnerList.DecimalPlaces = 1;
-                    maxBefDinnerList.Value = Convert.ToDecimal(7.2);
+                    maxBefDinnerList.Value = 7.2m;
                     maxBefDinnerList.Minimum = 2;
                     maxBefDinnerList.Maximum = 33;
                     maxBefDinnerList.DecimalPlaces = 1;
-                    minAftDinnerList.Value = Convert.ToDecimal(7.8);
+                    minAftDinnerList.Value = 7.8m;
                     minAftDinnerList.Minimum = 2;
                     minAftDinnerList.Maximum = 33;
                     minAftDinnerList.DecimalPlaces = 1;
@@ -315,11 +315,11 @@ namespace PrilaLio {
                     maxAftDinnerList.Minimum = 2;
                     maxAftDinnerList.Maximum = 33;
                     maxAftDinnerList.DecimalPlaces = 1;
-                    minNightList.Value = Convert.ToDecimal(3.9);
+                    minNightList.Value = 3.9m;
                     minNightList.Minimum = 2;
                     minNightList.Maximum = 33;
                     minNightList.DecimalPlaces = 1;
-                    maxNightList.Value = Convert.ToDecimal(7.2);
+                    maxNightList.Value = 7.2m;
                     maxNightList.Minimum = 2;
                     maxNightList.Maximum = 33;
                     maxNightList.DecimalPlaces = 1;
