@@ -224,8 +224,7 @@ namespace PrilaLio
                 // the upper bound matches no rows.
                 if (toDate < fromDate)
                 {
-                    DateTime swap = new DateTime();
-                    swap = fromDate;
+                    DateTime swap = fromDate;
                     fromDate = toDate;
                     toDate = swap;
                 }

@@ -101,9 +101,9 @@ namespace PrilaLio
             {
                 foreach (string each in currentPorts)
                 {
-                    if (!beforePorts.Contains(each.ToString()))
+                    if (!beforePorts.Contains(each))
                     {
-                        portName = each.ToString();
+                        portName = each;
                     }
                 }
             }
