@@ -441,7 +441,6 @@ namespace PrilaLio.myClassFun
                 public StringBuilder selectSQL_CodeTest(string connString)
                 {
 
-                    DataTable dt = new DataTable();
                     StringBuilder result = new StringBuilder("");
 
 
@@ -475,7 +474,6 @@ namespace PrilaLio.myClassFun
 
                 public bool checkDuplicate(string connString)
                 {
-                    DataTable dt = new DataTable();
                     bool flg = false;
 
                     try
@@ -505,7 +503,6 @@ namespace PrilaLio.myClassFun
 
                 public bool checkDuplicate(string connString, ref string question, ref string answer)
                 {
-                    DataTable dt = new DataTable();
                     bool flg = false;
 
                     try
@@ -557,7 +554,6 @@ namespace PrilaLio.myClassFun
                 public StringBuilder selectSQL_Code(string connString)
                 {
 
-                    DataTable dt = new DataTable();
                     StringBuilder result = new StringBuilder("");
 
 
@@ -572,7 +568,6 @@ namespace PrilaLio.myClassFun
                                 myConnect.Open();
 
 
-                                SQLiteHelper h = new SQLiteHelper(mmd);
                                 using (SQLiteDataReader r = mmd.ExecuteReader())
 
                                 while (r.Read())
